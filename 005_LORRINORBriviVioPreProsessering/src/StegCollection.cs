@@ -1,0 +1,210 @@
+using System;
+using System.Collections;
+using System.Windows.Forms;
+using LORRINOR.BriviVio.PreProsessering.VeiviserSteg;
+using LORRINOR.BriviVio.PreProsessering.Lib;
+
+namespace LORRINOR.BriviVio.PreProsessering
+{
+	public class StegCollection:CollectionBase
+	{
+		private Velkommen m_velkommen;
+		private Avsender m_avsender;
+		private VelgFil m_velgFil;
+		private SjekkerNokkelTjenester m_sjekkerNokkelTjenester;
+		private VelgNokkelKilde m_velgNokkelKilde;
+		private VelgMetodeForFeltValg m_velgMetodeForFeltValg;
+		private FeltPlukker m_velgFeltForPersonNummer;
+		private LagreInnstillinger m_lagreInnstillinger;
+		private BehandlerData m_behanderData;
+		private Oppsummering m_oppsummering;
+
+		public Felles m_aktivtSteg;
+		public event TilstandChangedEventHandler AktivtStegTilstandChanged;
+
+		public StegCollection()
+		{
+			// Endringer i denne klassen skal kun trenge å registreres i denne konstruktøren
+			m_velkommen = new Velkommen();
+			m_avsender = new Avsender();
+			m_velgFil = new VelgFil();
+			m_sjekkerNokkelTjenester = new SjekkerNokkelTjenester();
+			m_velgNokkelKilde = new VelgNokkelKilde();
+			m_velgMetodeForFeltValg = new VelgMetodeForFeltValg();
+			m_velgFeltForPersonNummer = new FeltPlukker(KolonneType.Personnummer);
+			m_lagreInnstillinger = new LagreInnstillinger();
+			m_behanderData = new BehandlerData();
+			m_oppsummering = new Oppsummering();	
+				
+			// These calls set the navigation order. Første and Siste are fixed to the welcome and
+			// summary steps, and the navigation loops stop only at those, so they must stay first
+			// and last.
+			Add(m_velkommen);
+			Add(m_avsender);
+			Add(m_velgFil);
+			Add(m_velgNokkelKilde);
+			Add(m_velgMetodeForFeltValg);
+			Add(m_velgFeltForPersonNummer);
+			Add(m_lagreInnstillinger);
+			Add(m_behanderData);
+			Add(m_oppsummering);
+
+			m_aktivtSteg = m_velkommen;
+			m_velkommen.SettFokus();
+		}
+
+		private void Add(Felles steg)
+		{
+			steg.TilstandChanged +=new TilstandChangedEventHandler(steg_TilstandChanged);
+			steg.DataChanged +=new DataChangedEventHandler(steg_DataChanged);
+			base.List.Add(steg);
+		}
+
+		public Felles Første
+		{
+			get
+			{ return (Felles)m_velkommen; }
+		}
+
+		public Felles Siste
+		{
+			get
+			{ return (Felles)m_oppsummering; }
+		}
+
+		public Felles AktivtSteg
+		{
+			get
+			{ return m_aktivtSteg; }
+		}
+
+		private void SubsequentInputUgyldig(Felles steg)
+		{
+			// Marks the given step and every later one invalid. The step must be in the list,
+			// since IndexOf gives -1 otherwise and List[-1] throws.
+			int i = List.IndexOf(steg);
+			for(; i<List.Count; i++)
+				((Felles)List[i]).SetInputUgyldig();
+		}
+
+		public Felles Neste()
+		{
+			int pos = List.IndexOf(m_aktivtSteg);
+
+			// A step may be left forward only in Norm state. Otherwise the active step is returned
+			// unchanged.
+			if (m_aktivtSteg.Tilstand == StegTilstand.Norm)
+			{
+				if (m_aktivtSteg == m_velgFeltForPersonNummer)
+				{
+					// The field picker cannot be left until at least one ID-number column is
+					// selected.
+					if (m_velgFil.CsvFil.PersonNummerKolonner.Count == 0)
+						MessageBox.Show("Du har ikke plukket ut personnummer til pseudonymisering. Vennligst korriger.","Advarsel",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
+					else if (m_aktivtSteg != m_oppsummering) 
+						m_aktivtSteg = (Felles)List[++pos];
+				} 
+				else if (m_aktivtSteg != m_oppsummering) 
+					m_aktivtSteg = (Felles)List[++pos];
+				// Ignorert steps are skipped. The loop halts at the summary step whatever its
+				// state, so it cannot run past the end.
+				while (m_aktivtSteg != m_oppsummering && m_aktivtSteg.Tilstand == StegTilstand.Ignorert)
+					m_aktivtSteg = (Felles)List[++pos];
+			}
+
+			m_aktivtSteg.SettFokus();
+			return m_aktivtSteg;
+		}
+
+		public Felles Forrige()
+		{
+			int pos = List.IndexOf(m_aktivtSteg);
+
+			// Avbryt is called on a step left backwards while its input is invalid.
+			if (m_aktivtSteg.Tilstand == StegTilstand.InputUgyldig)
+				m_aktivtSteg.Avbryt();
+			if (m_aktivtSteg != m_velkommen) 
+				m_aktivtSteg = (Felles)List[--pos];
+			while (m_aktivtSteg != m_velkommen && m_aktivtSteg.Tilstand == StegTilstand.Ignorert) 
+				m_aktivtSteg = (Felles)List[--pos];
+
+			m_aktivtSteg.SettFokus();
+			return m_aktivtSteg;
+		}
+
+		#region Event-håndterings-metoder
+
+		private void steg_TilstandChanged(object sender, TilstandChangedEventArgs e)
+		{
+			// Only state changes of the visible step are passed on, so the buttons follow the step
+			// on screen.
+			if (((Felles)sender).Equals(this.AktivtSteg))
+				if (this.AktivtStegTilstandChanged != null)
+					AktivtStegTilstandChanged(this, e);
+		}
+
+		private void steg_DataChanged(object sender, DataChangedEventArgs e)
+		{
+			switch (e.Change)
+			{
+				case (DataChange.AvsenderData):
+				{
+					m_behanderData.Avsender = m_avsender.AvsenderData;
+					break;
+				}
+				case (DataChange.NokkelKilde):
+				{
+					m_behanderData.NokkelKilde = m_velgNokkelKilde.Kilde;
+					break;
+				}
+				case (DataChange.CsvDataWithFields):
+				{
+					this.SubsequentInputUgyldig((Felles)sender);
+					m_velgMetodeForFeltValg.CsvFil = this.m_velgFil.CsvFil;
+					m_velgFeltForPersonNummer.CsvFil = this.m_velgFil.CsvFil;
+					m_behanderData.CsvFil = this.m_velgFil.CsvFil;
+					m_oppsummering.FilNavn = m_velgFil.CsvFil.FullFilBane;
+					break;
+				}
+				case (DataChange.BrukEksisterendeInnstillingerHashed):
+				{
+					// Reusing stored settings skips field picking and saving. The manual choice
+					// below sets them back to Initiell so they are shown again.
+					m_velgFeltForPersonNummer.ChangeTilstand(StegTilstand.Ignorert);
+					m_lagreInnstillinger.ChangeTilstand(StegTilstand.Ignorert);
+					m_oppsummering.Innstilling = m_velgMetodeForFeltValg.FeltValgNavn;
+					m_oppsummering.NyeInnstillinger = "N/A";
+					
+					break;
+				}
+				case (DataChange.BrukEksisterendeInnstillingerManuell):
+				{
+					m_velgFeltForPersonNummer.ChangeTilstand(StegTilstand.Initiell);
+					m_lagreInnstillinger.ChangeTilstand(StegTilstand.Initiell);
+					m_oppsummering.Innstilling = "<manuell>";
+					break;
+				}
+				case (DataChange.LagreFeltValg):
+				{
+					m_behanderData.FeltValgLagreNavn = m_lagreInnstillinger.FeltValgLagreNavn;
+					m_behanderData.SkalLagre = true;
+					m_oppsummering.NyeInnstillinger = m_lagreInnstillinger.FeltValgLagreNavn;
+					break;
+				}
+				case (DataChange.IkkeLagreFeltValg):
+				{
+					m_behanderData.FeltValgLagreNavn = "";
+					m_behanderData.SkalLagre = false;
+					m_oppsummering.NyeInnstillinger = "<ikke lagret>";
+					break;
+				}
+			}
+			// Any data change marks the sender and all later steps invalid, so they must be
+			// confirmed again.
+			this.SubsequentInputUgyldig((Felles)sender); 
+		}
+
+		
+		#endregion
+	}
+}
