@@ -51,4 +51,75 @@ namespace HPRMeldingFraTPFTilServer {
         
         public string KeyCipherValue;
     }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lorrinor.no/BriviVio")]
+    public class ProfesjonType {
+        
+        public string Kode;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lorrinor.no/BriviVio")]
+    public class SpesialitetType {
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string Kode;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime FraDato;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime TilDato;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TilDatoSpecified;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lorrinor.no/BriviVio")]
+    public class KryptertBodyType {
+        
+        public EncryptedDataType EncryptedData;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lorrinor.no/BriviVio")]
+    public class EncryptedDataType {
+        
+        public KeyInfoDataType KeyInfo;
+        
+        public CipherDataType CipherData;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lorrinor.no/BriviVio")]
+    public class KeyInfoDataType {
+        
+        public KeyInfoDataTypeRetrievalMethod RetrievalMethod;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lorrinor.no/BriviVio")]
+    public class KeyInfoDataTypeRetrievalMethod {
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string URI;
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lorrinor.no/BriviVio")]
+    public class CipherDataType {
+        
+        public string CipherValue;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lorrinor.no/BriviVio")]
+    public enum KjonnType {
+        
+        /// <remarks/>
+        Mann,
+        
+        /// <remarks/>
+        Kvinne,
+        
+        /// <remarks/>
+        Ukjent,
+    }
 }

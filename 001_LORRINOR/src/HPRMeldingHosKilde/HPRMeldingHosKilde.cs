@@ -91,4 +91,17 @@ namespace HPRMeldingHosKilde {
         [System.Xml.Serialization.XmlElementAttribute("Spesialitet")]
         public SpesialitetType[] Spesialitet;
     }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lorrinor.no/BriviVio")]
+    public enum KjonnType {
+        
+        /// <remarks/>
+        Mann,
+        
+        /// <remarks/>
+        Kvinne,
+        
+        /// <remarks/>
+        Ukjent,
+    }
 }

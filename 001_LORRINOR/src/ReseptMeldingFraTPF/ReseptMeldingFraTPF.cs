@@ -77,4 +77,43 @@ namespace ReseptMeldingFraTPF {
         
         public KeyInfoKeyTypeKeyName KeyName;
     }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lorrinor.no/BriviVio")]
+    public enum KjonnType {
+        
+        /// <remarks/>
+        Mann,
+        
+        /// <remarks/>
+        Kvinne,
+        
+        /// <remarks/>
+        Ukjent,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lorrinor.no/BriviVio")]
+    public enum DummyArsakType {
+        
+        /// <remarks/>
+        ManglerFodselsNr,
+        
+        /// <remarks/>
+        UgyldigFodselsNr,
+        
+        /// <remarks/>
+        Anonym,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lorrinor.no/BriviVio")]
+    public enum ReseptType {
+        
+        /// <remarks/>
+        Ny,
+        
+        /// <remarks/>
+        Endring,
+        
+        /// <remarks/>
+        Annullering,
+    }
 }

@@ -266,4 +266,57 @@ namespace ReseptMeldingTilServer {
         
         public string Versjon;
     }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lorrinor.no/BriviVio")]
+    public enum KjonnType {
+        
+        /// <remarks/>
+        Mann,
+        
+        /// <remarks/>
+        Kvinne,
+        
+        /// <remarks/>
+        Ukjent,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lorrinor.no/BriviVio")]
+    public enum DummyArsakType {
+        
+        /// <remarks/>
+        ManglerFodselsNr,
+        
+        /// <remarks/>
+        UgyldigFodselsNr,
+        
+        /// <remarks/>
+        Anonym,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lorrinor.no/BriviVio")]
+    public enum ReseptType {
+        
+        /// <remarks/>
+        Ny,
+        
+        /// <remarks/>
+        Endring,
+        
+        /// <remarks/>
+        Annullering,
+    }
+
+    /// <summary>
+    /// Names the element that RekvisisjonsBodyType.Item is written as; the members are the two
+    /// element names its XmlChoiceIdentifier picks between.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lorrinor.no/BriviVio")]
+    public enum ItemChoiceType {
+        
+        /// <remarks/>
+        OpprinneligDato,
+        
+        /// <remarks/>
+        SisteEndringsDato,
+    }
 }

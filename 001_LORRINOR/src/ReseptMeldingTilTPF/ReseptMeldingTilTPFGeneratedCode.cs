@@ -289,4 +289,43 @@ namespace ReseptMeldingTilTPF {
         
         public string Versjon;
     }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lorrinor.no/BriviVio")]
+    public enum KjonnType {
+        
+        /// <remarks/>
+        Mann,
+        
+        /// <remarks/>
+        Kvinne,
+        
+        /// <remarks/>
+        Ukjent,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lorrinor.no/BriviVio")]
+    public enum DummyArsakType {
+        
+        /// <remarks/>
+        ManglerFodselsNr,
+        
+        /// <remarks/>
+        UgyldigFodselsNr,
+        
+        /// <remarks/>
+        Anonym,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.lorrinor.no/BriviVio")]
+    public enum ReseptType {
+        
+        /// <remarks/>
+        Ny,
+        
+        /// <remarks/>
+        Endring,
+        
+        /// <remarks/>
+        Annullering,
+    }
 }

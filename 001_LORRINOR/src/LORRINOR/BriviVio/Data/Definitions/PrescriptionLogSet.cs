@@ -9,6 +9,17 @@ namespace LORRINOR.BriviVio.Data.Definitions {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class BatchFaultsByPeriodAndPOSDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnLoggID;
+            private global::System.Data.DataColumn columnBatchNummer;
+            private global::System.Data.DataColumn columnLoggType;
+            private BatchFaultsByPeriodAndPOSRowChangeEventHandler eo;
+            private BatchFaultsByPeriodAndPOSRowChangeEventHandler ep;
+            private BatchFaultsByPeriodAndPOSRowChangeEventHandler eq;
+            private BatchFaultsByPeriodAndPOSRowChangeEventHandler er;
+            internal BatchFaultsByPeriodAndPOSDataTable() : 
+                    base("BatchFaultsByPeriodAndPOS") {
+                this.InitClass();
+            }
             /// <summary>
             /// Rebuilds this typed table around the schema of an untyped table that was read back,
             /// for instance during deserialization. Only the table name goes to the base
@@ -842,6 +853,211 @@ namespace LORRINOR.BriviVio.Data.Definitions {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
                     this.fc -= value;
+                }
+            }
+            public event PrescriptionPeriodsRowChangeEventHandler PrescriptionPeriodsRowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.fd += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.fd -= value;
+                }
+            }
+            public void AddPrescriptionPeriodsRow(PrescriptionPeriodsRow row) {
+                this.Rows.Add(row);
+            }
+            public PrescriptionPeriodsRow AddPrescriptionPeriodsRow(decimal UtsalgsID, int UtsalgNummer, int UtsalgAvdNummer, string Navn, string AvdNavn) {
+                PrescriptionPeriodsRow rowPrescriptionPeriodsRow = ((PrescriptionPeriodsRow)(this.NewRow()));
+                object[] l__rowPrescriptionPeriodsRow_ItemArray = new object[] {
+                    UtsalgsID,
+                    UtsalgNummer,
+                    UtsalgAvdNummer,
+                    Navn,
+                    AvdNavn};
+                rowPrescriptionPeriodsRow.ItemArray = l__rowPrescriptionPeriodsRow_ItemArray;
+                this.Rows.Add(rowPrescriptionPeriodsRow);
+                return rowPrescriptionPeriodsRow;
+            }
+            public global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            public override global::System.Data.DataTable Clone() {
+                PrescriptionPeriodsDataTable cln = ((PrescriptionPeriodsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new PrescriptionPeriodsDataTable();
+            }
+            internal void InitVars() {
+                this.columnUtsalgsID = base.Columns["UtsalgsID"];
+                this.columnUtsalgNummer = base.Columns["UtsalgNummer"];
+                this.columnUtsalgAvdNummer = base.Columns["UtsalgAvdNummer"];
+                this.columnNavn = base.Columns["Navn"];
+                this.columnAvdNavn = base.Columns["AvdNavn"];
+            }
+            /// <summary>
+            /// UtsalgsID and UtsalgNummer are required; the department number and both names may
+            /// be DBNull, and their typed getters then throw StrongTypingException.
+            /// </summary>
+            private void InitClass() {
+                this.columnUtsalgsID = new global::System.Data.DataColumn("UtsalgsID", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUtsalgsID);
+                this.columnUtsalgNummer = new global::System.Data.DataColumn("UtsalgNummer", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUtsalgNummer);
+                this.columnUtsalgAvdNummer = new global::System.Data.DataColumn("UtsalgAvdNummer", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUtsalgAvdNummer);
+                this.columnNavn = new global::System.Data.DataColumn("Navn", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNavn);
+                this.columnAvdNavn = new global::System.Data.DataColumn("AvdNavn", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAvdNavn);
+                this.columnUtsalgsID.AllowDBNull = false;
+                this.columnUtsalgNummer.AllowDBNull = false;
+            }
+            public PrescriptionPeriodsRow NewPrescriptionPeriodsRow() {
+                return ((PrescriptionPeriodsRow)(this.NewRow()));
+            }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PrescriptionPeriodsRow(builder);
+            }
+            protected override global::System.Type GetRowType() {
+                return typeof(PrescriptionPeriodsRow);
+            }
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.fa != null)) {
+                    this.fa(this, new PrescriptionPeriodsRowChangeEvent(((PrescriptionPeriodsRow)(e.Row)), e.Action));
+                }
+            }
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.fb != null)) {
+                    this.fb(this, new PrescriptionPeriodsRowChangeEvent(((PrescriptionPeriodsRow)(e.Row)), e.Action));
+                }
+            }
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.fc != null)) {
+                    this.fc(this, new PrescriptionPeriodsRowChangeEvent(((PrescriptionPeriodsRow)(e.Row)), e.Action));
+                }
+            }
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.fd != null)) {
+                    this.fd(this, new PrescriptionPeriodsRowChangeEvent(((PrescriptionPeriodsRow)(e.Row)), e.Action));
+                }
+            }
+            public void RemovePrescriptionPeriodsRow(PrescriptionPeriodsRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        public class PrescriptionPeriodsRow : global::System.Data.DataRow {
+            private PrescriptionPeriodsDataTable tablePrescriptionPeriods;
+            internal PrescriptionPeriodsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePrescriptionPeriods = ((PrescriptionPeriodsDataTable)(this.Table));
+            }
+            public decimal UtsalgsID {
+                get {
+                    return ((decimal)(this[this.tablePrescriptionPeriods.UtsalgsIDColumn]));
+                }
+                set {
+                    this[this.tablePrescriptionPeriods.UtsalgsIDColumn] = value;
+                }
+            }
+            public int UtsalgNummer {
+                get {
+                    return ((int)(this[this.tablePrescriptionPeriods.UtsalgNummerColumn]));
+                }
+                set {
+                    this[this.tablePrescriptionPeriods.UtsalgNummerColumn] = value;
+                }
+            }
+            public int UtsalgAvdNummer {
+                get {
+                    try {
+                        return ((int)(this[this.tablePrescriptionPeriods.UtsalgAvdNummerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePrescriptionPeriods.UtsalgAvdNummerColumn] = value;
+                }
+            }
+            public string Navn {
+                get {
+                    try {
+                        return ((string)(this[this.tablePrescriptionPeriods.NavnColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePrescriptionPeriods.NavnColumn] = value;
+                }
+            }
+            public string AvdNavn {
+                get {
+                    try {
+                        return ((string)(this[this.tablePrescriptionPeriods.AvdNavnColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePrescriptionPeriods.AvdNavnColumn] = value;
+                }
+            }
+            public bool IsUtsalgAvdNummerNull() {
+                return this.IsNull(this.tablePrescriptionPeriods.UtsalgAvdNummerColumn);
+            }
+            public void SetUtsalgAvdNummerNull() {
+                this[this.tablePrescriptionPeriods.UtsalgAvdNummerColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsNavnNull() {
+                return this.IsNull(this.tablePrescriptionPeriods.NavnColumn);
+            }
+            public void SetNavnNull() {
+                this[this.tablePrescriptionPeriods.NavnColumn] = global::System.Convert.DBNull;
+            }
+            public bool IsAvdNavnNull() {
+                return this.IsNull(this.tablePrescriptionPeriods.AvdNavnColumn);
+            }
+            public void SetAvdNavnNull() {
+                this[this.tablePrescriptionPeriods.AvdNavnColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        public class PrescriptionPeriodsRowChangeEvent : global::System.EventArgs {
+            private PrescriptionPeriodsRow eventRow;
+            private global::System.Data.DataRowAction eventAction;
+            public PrescriptionPeriodsRowChangeEvent(PrescriptionPeriodsRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            public PrescriptionPeriodsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
                 }
             }
         }
