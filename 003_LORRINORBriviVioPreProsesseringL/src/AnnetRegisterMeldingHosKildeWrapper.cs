@@ -20,12 +20,12 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 		}
 
 		private AnnetRegisterMeldingHosKilde.AnnetRegisterMeldingHosKilde m_armhk;
-		private System.ComponentModel.ProgressChangedEventHandler ev;
+		private ProgressChangedEventHandler ev;
 		private int _nStartPosition;
 		private int _nMaxRows;
 		private long _lErrors;
 
-		public event System.ComponentModel.ProgressChangedEventHandler ProgressChanged 
+		public event ProgressChangedEventHandler ProgressChanged 
 		{
 			add { ev += value; }
 			remove { ev -= value; }
@@ -67,7 +67,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 					{
 						// The reported position is offset by _nStartPosition, so a caller reading
 						// one file in several chunks sees progress against the whole file.
-						ev(this,new System.ComponentModel.ProgressChangedEventArgs(_nStartPosition + i , _nMaxRows));
+						ev(this,new ProgressChangedEventArgs(_nStartPosition + i , _nMaxRows));
 						Thread.Sleep(5);
 					}
 				}
@@ -105,7 +105,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 		/// Constructor used for chunked reading: the handler, start offset and total row count only
 		/// shape progress reports and log line numbers.
 		/// </summary>
-		public AnnetRegisterMeldingHosKildeWrapper(CsvFil fil,Avsender avsender, System.ComponentModel.ProgressChangedEventHandler eh,int nRowsToRead, int nStartPosition,int nMaxRows)
+		public AnnetRegisterMeldingHosKildeWrapper(CsvFil fil,Avsender avsender, ProgressChangedEventHandler eh,int nRowsToRead, int nStartPosition,int nMaxRows)
 		{
 			ev = eh;
 			_nStartPosition = nStartPosition;
@@ -184,10 +184,10 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 			{
 				switch ( kolonner[i].Type )
 				{
-					case KolonneType.PersonNr:
+					case KolonneType.Fødselsnummer:
 						antallFNr = LeggTilFNr(newEnhet.FNumre.FNr,antallFNr,rad[i]);
 						break;
-					case KolonneType.COMN:
+					case KolonneType.Normal:
 						LeggTilXmlElement(XMLDataBlokk2,kolonner[i],rad[i]);
 						break;
 				}

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections;
 using System.IO;
-using LORRINOR.BriviVio.Utilities;
 namespace LORRINOR.BriviVio.PreProsessering.Lib
 {
     ///<summary>
