@@ -44,7 +44,11 @@ namespace	LORRINOR.BriviVio.PreProsessering.VeiviserSteg
 		/// <summary>
 		/// Ingen lagring av instillinger angitt
 		/// </summary>
-		IngenLagringAvInstillingerAngitt 
+		IngenLagringAvInstillingerAngitt ,
+		/// <summary>
+		/// Nøkkeltjenestene er sjekket; statusen følger med
+		/// </summary>
+		RanNokkelTjenesteCheck 
 	}
 	/// <summary>
 	/// Delegat for veiviserkontrollen når brukerkontrollene markerer
@@ -199,7 +203,19 @@ namespace	LORRINOR.BriviVio.PreProsessering.VeiviserSteg
 		/// <summary>
 		/// Velg metode for definisjon av felt
 		/// </summary>
-		VelgMetodeForFeltValg = 5
+		VelgMetodeForFeltValg = 5,
+		/// <summary>
+		/// Arbeider bilde
+		/// </summary>
+		Arbeider = 6,
+		/// <summary>
+		/// Tvilsom bilde
+		/// </summary>
+		Tvilsom = 7,
+		/// <summary>
+		/// Utmerket bilde
+		/// </summary>
+		Utmerket = 8
 	}
 	#endregion
 

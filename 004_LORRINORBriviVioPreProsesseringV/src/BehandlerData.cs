@@ -23,7 +23,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
         private KryptertMeldingWrapper m_kmw;
         private Label lbl_ferdig;
         private CsvFil m_fil;
-        private Avsender m_avsender;
+        private Lib.Avsender m_avsender;
         private Label lbl_del3;
         private Label lbl_del2;
         private NokkelKilde m_nokkelKilde;
@@ -151,7 +151,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
             this.Controls.Add(this.lbl_del3);
             this.Controls.Add(this.lbl_del1);
             this.Controls.Add(this.pg_armhk);
-            this.Ikon = LORRINOR.BriviVio.PreProsessering.IkonType.Arbeider;
+            this.Ikon = LORRINOR.BriviVio.PreProsessering.VeiviserSteg.IkonType.Arbeider;
             this.Name = "BehandlerData";
             this.StegBeskrivelse = "RegKrypt lager nå den ønskede filen. Filen plasseres på samme katalog som uttrekksfilen. Filen får sammen navn som uttrekksfilen, men med filendelsen .xml ";
             this.StegTittel = "RegKrypt lager resultatfil";
@@ -169,7 +169,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
         #endregion
         /// <summary>
         /// The timer is restarted on every focus; m_timer_Tick processes only while the state is
-        /// IkkeUtfort, so the work runs once.
+        /// Pågår, so the work runs once.
         /// </summary>
         public override void SettFokus()
         {
@@ -248,7 +248,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
         {
             // Stopped first so a long run on the UI thread cannot trigger a second tick.
             m_timer.Stop();
-            if (Tilstand == StegTilstand.IkkeUtfort)
+            if (Tilstand == StegTilstand.Pågår)
             {
                 m_fil.LeggTilGyldighetskolonnerForPersonnummer();
                 pg_armhk.Minimum = 0;
@@ -300,7 +300,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
                     // Register is tagged with the chunk position, e.g. "REG 2/3", so each output
                     // file identifies its part.
                     string avsenderReg = m_avsender.Register + " " + curFilnummer + "/" + maxFilnummer;
-                    Avsender a = new Avsender(
+                    Lib.Avsender a = new Lib.Avsender(
                         m_avsender.Navn,
                         m_avsender.Prosjekt,
                         avsenderReg,
@@ -349,7 +349,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
                 pg_armhk.Value = pg_armhk.Maximum ;
                 pg_armtt.Value = pg_armtt.Maximum ;
                 pg_km.Value = pg_km.Maximum ;
-                ChangeTilstand(StegTilstand.OK);
+                ChangeTilstand(StegTilstand.Fullført);
                 lbl_ferdig.Visible = true;
                 if (noErrors > 0)
                 {

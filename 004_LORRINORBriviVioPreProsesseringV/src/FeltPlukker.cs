@@ -9,7 +9,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
 {
     /// <summary>
     /// Wizard step where the user moves extract columns between an available list and a selected
-    /// list, setting each column's Type to the chosen KolonneType or back to NonUsed.
+    /// list, setting each column's Type to the chosen KolonneType or back to Normal.
     /// </summary>
     public class FeltPlukker : Felles
     {
@@ -42,19 +42,19 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
         }
 
         /// <summary>
-        /// m_maxSelected stays 0 unless kolonneType is PersonNummer, so for any other type the add
+        /// m_maxSelected stays 0 unless kolonneType is Fødselsnummer, so for any other type the add
         /// button always shows the limit message instead of adding.
         /// </summary>
         public FeltPlukker(LORRINOR.BriviVio.PreProsessering.Lib.KolonneType kolonneType): this()
         {
-            if (kolonneType == KolonneType.PersonNummer) 
+            if (kolonneType == KolonneType.Fødselsnummer) 
             {
                 m_maxSelected = Config.MaxPersonNummer;
                 StegTittel = "Velg felt for fødselsnummer.";
                 StegBeskrivelse = "Dersom ditt uttrekk inneholder ett fødselsnummer, kan du angi disse her.";
                 lbl_selectedHeading.Text = "Valgt(e) felt for fødselsnummer:"; 
             }
-            // Stored after the PersonNummer branch, but that branch reads only the parameter, so
+            // Stored after the Fødselsnummer branch, but that branch reads only the parameter, so
             // the order does not matter.
             m_kolonneType = kolonneType;
             //Columns to the listviews
@@ -102,8 +102,8 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
                         Color.Gray,Color.White,this.Font));
                 }
             }
-            // Any type other than HPRnummer lists the personal ID columns as selected.
-            if (m_kolonneType == KolonneType.HPRnummer)
+            // Any type other than Helsepersonellnummer lists the personal ID columns as selected.
+            if (m_kolonneType == KolonneType.Helsepersonellnummer)
             {
                 foreach (CsvKolonne k in m_fil.HprNummerKolonner)
                 {
@@ -210,7 +210,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
             this.Controls.Add(btn_remove);
             this.Controls.Add(btn_add);
             this.Controls.Add(lbl_availableHeading);
-            this.Ikon = LORRINOR.BriviVio.PreProsessering.IkonType.Utmerket;
+            this.Ikon = LORRINOR.BriviVio.PreProsessering.VeiviserSteg.IkonType.Utmerket;
             this.Name = "FeltPlukker";
             this.Controls.SetChildIndex(lbl_availableHeading, 0);
             this.Controls.SetChildIndex(btn_add, 0);
@@ -237,11 +237,11 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
                     // The column is found by its display name, so column names are assumed unique
                     // within the file.
                     CsvKolonne kol = m_fil.Kolonne(lst_available.SelectedItems[0].Text);
-                    if (m_kolonneType == KolonneType.PersonNummer)
+                    if (m_kolonneType == KolonneType.Fødselsnummer)
                     {
-                        if (kol.MuligType == KolonneType.PersonNummer)
+                        if (kol.MuligType == KolonneType.Fødselsnummer)
                         {
-                            kol.Type = KolonneType.PersonNummer;
+                            kol.Type = KolonneType.Fødselsnummer;
                             RefreshLists();
                         }
                         else
@@ -252,9 +252,9 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
                     }
                     else
                     {
-                        if (kol.MuligType == KolonneType.HPRnummer)
+                        if (kol.MuligType == KolonneType.Helsepersonellnummer)
                         {
-                            kol.Type = KolonneType.HPRnummer;
+                            kol.Type = KolonneType.Helsepersonellnummer;
                             RefreshLists();
                         }
                         else
@@ -275,7 +275,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
         }
 
         /// <summary>
-        /// Clearing Type to NonUsed is what removes the column from the selected list on the next
+        /// Clearing Type to Normal is what removes the column from the selected list on the next
         /// refresh.
         /// </summary>
         private void btn_remove_Click(object sender, EventArgs e)
@@ -283,18 +283,18 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
             if (lst_selected.SelectedItems.Count == 1)
             {
                 CsvKolonne kol = m_fil.Kolonne(lst_selected.SelectedItems[0].Text);
-                kol.Type = KolonneType.NonUsed;
+                kol.Type = KolonneType.Normal;
                 RefreshLists();
             }
         }
 
         /// <summary>
-        /// The step is always OK on focus, even with no column selected, and the lists are rebuilt
+        /// The step is always Fullført on focus, even with no column selected, and the lists are rebuilt
         /// in case another step changed column types.
         /// </summary>
         public override void SettFokus()
         {
-            ChangeTilstand(StegTilstand.OK);
+            ChangeTilstand(StegTilstand.Fullført);
             RefreshLists();
         }
         /// <summary>

@@ -79,7 +79,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
             Controls.Add(lbl_ferdig);
             Controls.Add(label2);
             Controls.Add(pg_sjekkNokkelTjenester);
-            Ikon = LORRINOR.BriviVio.PreProsessering.IkonType.Tvilsom;
+            Ikon = LORRINOR.BriviVio.PreProsessering.VeiviserSteg.IkonType.Tvilsom;
             Name = "SjekkerNokkelTjenester";
             StegBeskrivelse = "Resultatfilen skal krypteres med to forskjellige nøkler. RegKrypt undersøker nå om du har tilgang til å hente nøklene fra nøkkeltjenester i nettverket.";
             StegTittel = "RegKrypt sjekker tilgjengelighet av nøkkeltjenester";
@@ -106,18 +106,18 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
             Help.ShowHelp(parent, Config.HjelpeFilFullPath, "SjekkerNokkelTjenester.htm");
         }
         /// <summary>
-        /// The check runs from the first paint while the state is IkkeUtfort; ChangeTilstand to OK
+        /// The check runs from the first paint while the state is Pågår; ChangeTilstand to Fullført
         /// stops later repaints from running it again. The event handler is attached on every run,
         /// so any later run would add another subscription.
         /// </summary>
         private void SjekkerNokkelTjenester_Paint(object sender, PaintEventArgs e)
         {
-            if (Tilstand == StegTilstand.IkkeUtfort)
+            if (Tilstand == StegTilstand.Pågår)
             {
                 pg_sjekkNokkelTjenester.Minimum = 0;
                 NokkelKilde.TjenesteSjekket += new ProgressChangedEventHandler(NokkelKilde_TjenesteSjekket);
                 TjenesteStatus tjenesteStatus = NokkelKilde.GetTjenesteStatus();
-                ChangeTilstand(StegTilstand.OK);
+                ChangeTilstand(StegTilstand.Fullført);
                 lbl_ferdig.Visible = true;
                 ReportDataChange(DataChange.RanNokkelTjenesteCheck, tjenesteStatus);
             }

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Windows.Forms;
 using LORRINOR.BriviVio.PreProsessering.VeiviserSteg;
 using LORRINOR.BriviVio.PreProsessering.Lib;
+using Avsender = LORRINOR.BriviVio.PreProsessering.VeiviserSteg.Avsender;
 
 namespace LORRINOR.BriviVio.PreProsessering
 {
@@ -31,7 +32,7 @@ namespace LORRINOR.BriviVio.PreProsessering
 			m_sjekkerNokkelTjenester = new SjekkerNokkelTjenester();
 			m_velgNokkelKilde = new VelgNokkelKilde();
 			m_velgMetodeForFeltValg = new VelgMetodeForFeltValg();
-			m_velgFeltForPersonNummer = new FeltPlukker(KolonneType.Personnummer);
+			m_velgFeltForPersonNummer = new FeltPlukker(KolonneType.Fødselsnummer);
 			m_lagreInnstillinger = new LagreInnstillinger();
 			m_behanderData = new BehandlerData();
 			m_oppsummering = new Oppsummering();	
@@ -42,6 +43,7 @@ namespace LORRINOR.BriviVio.PreProsessering
 			Add(m_velkommen);
 			Add(m_avsender);
 			Add(m_velgFil);
+			Add(m_sjekkerNokkelTjenester);
 			Add(m_velgNokkelKilde);
 			Add(m_velgMetodeForFeltValg);
 			Add(m_velgFeltForPersonNummer);
@@ -91,9 +93,9 @@ namespace LORRINOR.BriviVio.PreProsessering
 		{
 			int pos = List.IndexOf(m_aktivtSteg);
 
-			// A step may be left forward only in Norm state. Otherwise the active step is returned
+			// A step may be left forward only in Fullført state. Otherwise the active step is returned
 			// unchanged.
-			if (m_aktivtSteg.Tilstand == StegTilstand.Norm)
+			if (m_aktivtSteg.Tilstand == StegTilstand.Fullført)
 			{
 				if (m_aktivtSteg == m_velgFeltForPersonNummer)
 				{
@@ -106,9 +108,9 @@ namespace LORRINOR.BriviVio.PreProsessering
 				} 
 				else if (m_aktivtSteg != m_oppsummering) 
 					m_aktivtSteg = (Felles)List[++pos];
-				// Ignorert steps are skipped. The loop halts at the summary step whatever its
+				// Overflødig steps are skipped. The loop halts at the summary step whatever its
 				// state, so it cannot run past the end.
-				while (m_aktivtSteg != m_oppsummering && m_aktivtSteg.Tilstand == StegTilstand.Ignorert)
+				while (m_aktivtSteg != m_oppsummering && m_aktivtSteg.Tilstand == StegTilstand.Overflødig)
 					m_aktivtSteg = (Felles)List[++pos];
 			}
 
@@ -121,11 +123,11 @@ namespace LORRINOR.BriviVio.PreProsessering
 			int pos = List.IndexOf(m_aktivtSteg);
 
 			// Avbryt is called on a step left backwards while its input is invalid.
-			if (m_aktivtSteg.Tilstand == StegTilstand.InputUgyldig)
+			if (m_aktivtSteg.Tilstand == StegTilstand.Pågår)
 				m_aktivtSteg.Avbryt();
 			if (m_aktivtSteg != m_velkommen) 
 				m_aktivtSteg = (Felles)List[--pos];
-			while (m_aktivtSteg != m_velkommen && m_aktivtSteg.Tilstand == StegTilstand.Ignorert) 
+			while (m_aktivtSteg != m_velkommen && m_aktivtSteg.Tilstand == StegTilstand.Overflødig) 
 				m_aktivtSteg = (Felles)List[--pos];
 
 			m_aktivtSteg.SettFokus();
@@ -147,17 +149,17 @@ namespace LORRINOR.BriviVio.PreProsessering
 		{
 			switch (e.Change)
 			{
-				case (DataChange.AvsenderData):
+				case (DataChange.AvsenderEndret):
 				{
 					m_behanderData.Avsender = m_avsender.AvsenderData;
 					break;
 				}
-				case (DataChange.NokkelKilde):
+				case (DataChange.NyNøkkelKilde):
 				{
 					m_behanderData.NokkelKilde = m_velgNokkelKilde.Kilde;
 					break;
 				}
-				case (DataChange.CsvDataWithFields):
+				case (DataChange.NyFil):
 				{
 					this.SubsequentInputUgyldig((Felles)sender);
 					m_velgMetodeForFeltValg.CsvFil = this.m_velgFil.CsvFil;
@@ -166,36 +168,41 @@ namespace LORRINOR.BriviVio.PreProsessering
 					m_oppsummering.FilNavn = m_velgFil.CsvFil.FullFilBane;
 					break;
 				}
-				case (DataChange.BrukEksisterendeInnstillingerHashed):
+				case (DataChange.FeltValgFraInnstillingerValgt):
 				{
 					// Reusing stored settings skips field picking and saving. The manual choice
-					// below sets them back to Initiell so they are shown again.
-					m_velgFeltForPersonNummer.ChangeTilstand(StegTilstand.Ignorert);
-					m_lagreInnstillinger.ChangeTilstand(StegTilstand.Ignorert);
+					// below sets them back to Gjenstår so they are shown again.
+					m_velgFeltForPersonNummer.ChangeTilstand(StegTilstand.Overflødig);
+					m_lagreInnstillinger.ChangeTilstand(StegTilstand.Overflødig);
 					m_oppsummering.Innstilling = m_velgMetodeForFeltValg.FeltValgNavn;
 					m_oppsummering.NyeInnstillinger = "N/A";
 					
 					break;
 				}
-				case (DataChange.BrukEksisterendeInnstillingerManuell):
+				case (DataChange.ManueltFeltValgValgt):
 				{
-					m_velgFeltForPersonNummer.ChangeTilstand(StegTilstand.Initiell);
-					m_lagreInnstillinger.ChangeTilstand(StegTilstand.Initiell);
+					m_velgFeltForPersonNummer.ChangeTilstand(StegTilstand.Gjenstår);
+					m_lagreInnstillinger.ChangeTilstand(StegTilstand.Gjenstår);
 					m_oppsummering.Innstilling = "<manuell>";
 					break;
 				}
-				case (DataChange.LagreFeltValg):
+				case (DataChange.NavnPåNyeInstillingerAngitt):
 				{
 					m_behanderData.FeltValgLagreNavn = m_lagreInnstillinger.FeltValgLagreNavn;
 					m_behanderData.SkalLagre = true;
 					m_oppsummering.NyeInnstillinger = m_lagreInnstillinger.FeltValgLagreNavn;
 					break;
 				}
-				case (DataChange.IkkeLagreFeltValg):
+				case (DataChange.IngenLagringAvInstillingerAngitt):
 				{
 					m_behanderData.FeltValgLagreNavn = "";
 					m_behanderData.SkalLagre = false;
 					m_oppsummering.NyeInnstillinger = "<ikke lagret>";
+					break;
+				}
+				case (DataChange.RanNokkelTjenesteCheck):
+				{
+					m_velgNokkelKilde.TjenesteStatus = (TjenesteStatus)e.Status;
 					break;
 				}
 			}

@@ -179,7 +179,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
 		{
 			Felles referanse = (Felles)sender;
 
-			if (e.NyTilstand == StegTilstand.InputUgyldig)
+			if (e.NyTilstand == StegTilstand.Pågår)
 				btn_neste.Enabled = false;
 			else
 				btn_neste.Enabled = true;
@@ -187,7 +187,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
 
 		private void steg_AktivtStegTilstandChanged(object sender, TilstandChangedEventArgs e)
 		{
-			if (e.NyTilstand == StegTilstand.InputUgyldig)
+			if (e.NyTilstand == StegTilstand.Pågår)
 				btn_neste.Enabled = false;
 			else
 				btn_neste.Enabled = true;
