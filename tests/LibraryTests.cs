@@ -47,6 +47,10 @@ namespace LORRINOR.Tests
 
             AnnetRegisterMeldingHosKildeWrapper hosKilde = new AnnetRegisterMeldingHosKildeWrapper(fil, avsender, meld, fil.noRows(), 0, fil.noRows());
             AnnetRegisterMeldingTilTPFWrapper tilTpf = new AnnetRegisterMeldingTilTPFWrapper(hosKilde, kilde, meld, 0, fil.noRows());
+            hosKilde.ToFile(csv);
+            tilTpf.ToFile(csv);
+            Assert.Contains("<Datablokk>", File.ReadAllText(Path.Combine(katalog, "uttrekk_HosKilde.xml")));
+            Assert.Contains("<KeyCipherValue>", File.ReadAllText(Path.Combine(katalog, "uttrekk_TilTPF.xml")));
             fremdrift.Clear();
             KryptertMeldingWrapper kryptert = new KryptertMeldingWrapper(tilTpf, kilde, meld, 0, 6);
             kryptert.ToFile(csv, 1);
