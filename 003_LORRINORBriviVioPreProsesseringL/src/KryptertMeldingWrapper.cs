@@ -113,10 +113,5 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 				ProgressChanged(this, new ProgressChangedEventArgs(_nStartPosition + nSteg, _nMaxOperasjoner));
 			}
 		}
-
-		public global::KryptertMelding.KryptertMelding IndreMelding
-		{
-			get { return m_km; }
-		}
 	}
 }
