@@ -11,7 +11,7 @@ using Eksempel = LORRINOR.BriviVio.PreProsessering.Eksempel;
 namespace LORRINOR.Tests
 {
     /// <summary>
-    /// The key services at the addresses of App.config (127.0.0.1:8931), served by the stand-in.
+    /// The key services at the addresses of App.config (127.0.0.1:8932), served by the stand-in.
     /// </summary>
     public class KeyServiceTests
     {
@@ -24,7 +24,7 @@ namespace LORRINOR.Tests
         public void KeysFromTheServices_EncryptWhatTheirPrivateKeysDecrypt()
         {
             string katalog = TestFiler.NyKatalog();
-            HttpListener tjenester = NokkelTjenester.Start(8931, katalog);
+            HttpListener tjenester = NokkelTjenester.Start(8932, katalog);
             try
             {
                 ArrayList sjekket = new ArrayList();

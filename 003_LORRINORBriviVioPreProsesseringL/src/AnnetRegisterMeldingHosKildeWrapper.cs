@@ -168,7 +168,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 
 			int antallFNr = 0;
 
-			// FNumre is only created when the file declares person numbers, so a PersonNr column
+			// FNumre is only created when the file declares person numbers, so a Fødselsnummer column
 			// in a file declaring zero of them fails the row.
 			if ( antallPersonNummer != 0 )
 			{
