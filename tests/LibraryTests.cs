@@ -24,16 +24,18 @@ namespace LORRINOR.Tests
         {
             string katalog = TestFiler.NyKatalog();
             string csv = TestFiler.Skriv(katalog, "uttrekk.csv",
-                "Navn,Fnr,MorFnr,Kommune",
-                "Kari," + Fnr1 + "," + Fnr2 + ",Oslo",
-                "\"Per\"," + DNr + "," + Fnr1 + ",Bergen");
+                "Navn,Fnr,MorFnr,Kommune,Hpr",
+                "Kari," + Fnr1 + "," + Fnr2 + ",Oslo,1234567",
+                "\"Per\"," + DNr + "," + Fnr1 + ",Bergen,7654321");
             NokkelKilde kilde = new NokkelKilde(NokkelValg.NokkelFraFil, Eksempel.Program.LagNokkelFil(katalog));
 
             CsvFil valgt = new CsvFil(csv, ",");
             Assert.Equal(KolonneType.Fødselsnummer, valgt.Kolonner[2].MuligType);
             Assert.Equal(KolonneType.Normal, valgt.Kolonner[3].MuligType);
+            Assert.Equal(KolonneType.Helsepersonellnummer, valgt.Kolonner[4].MuligType);
             valgt.Kolonne("Fnr").Type = KolonneType.Fødselsnummer;
             valgt.Kolonne("MorFnr").Type = KolonneType.Fødselsnummer;
+            valgt.Kolonne("Hpr").Type = KolonneType.Helsepersonellnummer;
             string navn = "kjede-" + Guid.NewGuid().ToString("N");
             new FeltValg(navn, valgt);
 
@@ -74,6 +76,7 @@ namespace LORRINOR.Tests
             XmlNodeList fnr = melding.GetElementsByTagName("FNr");
             Assert.Equal(new string[] { Fnr1, Fnr2, DNr, Fnr1 }, new string[] { fnr[0].InnerText, fnr[1].InnerText, fnr[2].InnerText, fnr[3].InnerText });
             Assert.Equal("2", ((XmlElement)fnr[1]).GetAttribute("Ident"));
+            Assert.Equal("7654321", TestFiler.Tekst(melding, "HPRnr", 1));
             Assert.Equal(2, data.Length);
             Assert.Equal("<Data><Navn>Kari</Navn><Kommune>Oslo</Kommune><FnrGyldig>F</FnrGyldig><MorFnrGyldig>F</MorFnrGyldig></Data>", data[0]);
             Assert.Equal("<Data><Navn>Per</Navn><Kommune>Bergen</Kommune><FnrGyldig>D</FnrGyldig><MorFnrGyldig>F</MorFnrGyldig></Data>", data[1]);
@@ -87,7 +90,7 @@ namespace LORRINOR.Tests
             Assert.Equal("Feil filformat", Assert.Throws<Exception>(() => new CsvFil(TestFiler.Skriv(katalog, "a.dat", "A"), ",")).Message);
             Assert.Throws<FilSomErTomIOException>(() => new CsvFil(TestFiler.Skriv(katalog, "tom.csv"), ","));
             Assert.Throws<FilSomErTomIOException>(() => new CsvFil(TestFiler.Skriv(katalog, "bare.csv", "A,B"), ","));
-            Assert.Throws<OverskrifterManglerIOException>(() => new CsvFil(TestFiler.Skriv(katalog, "data.csv", "\"Kari,Oslo\"", "Per,Bergen"), ","));
+            Assert.Throws<OverskrifterManglerIOException>(() => new CsvFil(TestFiler.Skriv(katalog, "data.csv", "\"Kari,Oslo", "Per,Bergen"), ","));
             Assert.Throws<LikeKolonneNavnIOException>(() => new CsvFil(TestFiler.Skriv(katalog, "like.txt", "Fnr;FNR", "1;2"), ";"));
 
             CsvFil fil = new CsvFil(TestFiler.Skriv(katalog, "feil.csv", "A;B", "1;2", "3", "4;5"), ";");
@@ -99,6 +102,10 @@ namespace LORRINOR.Tests
             string[] logg = File.ReadAllLines(Path.Combine(katalog, "feil.log"));
             Assert.Equal("2 : Rad 2 inneholder feil antall felter i forhold til angitte kolonner.", logg[0]);
             Assert.Equal("4 : Unexpected End of file. Skipped 1 rows", logg[1]);
+
+            CsvFil sitert = new CsvFil(TestFiler.Skriv(katalog, "sitert.csv", "Navn|Sted", "\"Per|jr\"|Oslo"), "|");
+            Assert.Equal(0, sitert.RowErrors);
+            Assert.Equal(new string[] { "Per|jr", "Oslo" }, sitert.getNextRow());
         }
 
         [Fact]
@@ -137,6 +144,8 @@ namespace LORRINOR.Tests
             Assert.Throws<IOException>(() => new FeltValg(navn, fil));
 
             FeltValg lagret = FeltValg.GetByName(navn);
+            System.Diagnostics.Process ls = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("ls", "-l /proc/" + System.Diagnostics.Process.GetCurrentProcess().Id + "/fd") { RedirectStandardOutput = true, UseShellExecute = false });
+            Assert.DoesNotContain(navn, ls.StandardOutput.ReadToEnd());
             Assert.Single(lagret.Kolonner);
             Assert.Equal(KolonneType.Fødselsnummer, lagret.Kolonner[0].Type);
             Assert.Null(FeltValg.GetByName("finnes-ikke-" + navn));

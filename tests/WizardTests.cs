@@ -215,6 +215,41 @@ namespace LORRINOR.Tests
             }
         }
 
+        /// <summary>
+        /// FeltPlukker for Helsepersonellnummer takes one column guessed as an HPR number; a
+        /// message box it shows is closed and counted.
+        /// </summary>
+        [Fact]
+        public void FeltPlukker_ForHelsepersonellnummerTakesOneHprColumn()
+        {
+            CsvFil fil = new CsvFil(TestFiler.Skriv(m_katalog, "hpr.csv", "Navn,Hpr,Hpr2", "Kari,1234567,7654321"), ",");
+            FeltPlukker plukker = new FeltPlukker(KolonneType.Helsepersonellnummer);
+            using (Form vindu = new Form())
+            using (Timer lukker = new Timer())
+            {
+                int meldinger = 0;
+                lukker.Interval = 200;
+                lukker.Tick += delegate
+                {
+                    foreach (Form melding in new System.Collections.ArrayList(Application.OpenForms))
+                        if (melding != vindu && melding != m_veiviser) { melding.Close(); meldinger++; }
+                };
+                lukker.Start();
+                vindu.Controls.Add(plukker);
+                vindu.Show();
+                plukker.CsvFil = fil;
+                foreach (string felt in new string[] { "Hpr", "Hpr2" })
+                {
+                    foreach (ListViewItem k in ((ListView)plukker.Controls.Find("lst_available", true)[0]).Items) k.Selected = k.Text == felt;
+                    ((Button)plukker.Controls.Find("btn_add", true)[0]).PerformClick();
+                    Application.DoEvents();
+                }
+                Assert.Equal(KolonneType.Helsepersonellnummer, fil.Kolonne("Hpr").Type);
+                Assert.Equal(KolonneType.Normal, fil.Kolonne("Hpr2").Type);
+                Assert.Equal(1, meldinger);
+            }
+        }
+
         [Fact]
         public void Hjelp_StartsTheViewerAtTheStepsPage()
         {

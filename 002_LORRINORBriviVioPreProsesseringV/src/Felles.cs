@@ -167,8 +167,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
-			// ikonListe was created with components, so it is disposed here. m_errorProvider was
-			// not added to components, so this call does not reach it.
+			// ikonListe and m_errorProvider were created with components, so they are disposed here.
 			if( disposing )
 			{
 				if (components != null) 
@@ -193,7 +192,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
 			this.lbl_beskrivelse = new System.Windows.Forms.Label();
 			this.lbl_heading = new System.Windows.Forms.Label();
 			this.ikonListe = new System.Windows.Forms.ImageList(this.components);
-			this.m_errorProvider = new System.Windows.Forms.ErrorProvider();
+			this.m_errorProvider = new System.Windows.Forms.ErrorProvider(this.components);
 			this.panel1.SuspendLayout();
 			this.SuspendLayout();
 			// 

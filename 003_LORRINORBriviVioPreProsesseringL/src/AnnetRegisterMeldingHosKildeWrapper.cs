@@ -187,6 +187,10 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 					case KolonneType.Fødselsnummer:
 						antallFNr = LeggTilFNr(newEnhet.FNumre.FNr,antallFNr,rad[i]);
 						break;
+					case KolonneType.Helsepersonellnummer:
+						newEnhet.HPRnr.Ident = AnnetRegisterMeldingHosKilde.PersonIdentTypeIdent.Item1;
+						newEnhet.HPRnr.value = rad[i];
+						break;
 					case KolonneType.Normal:
 						LeggTilXmlElement(XMLDataBlokk2,kolonner[i],rad[i]);
 						break;

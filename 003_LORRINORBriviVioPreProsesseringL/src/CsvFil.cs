@@ -60,13 +60,20 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 			}
 
 			m_created = fi.CreationTime;
-			// The extension comparison is case-sensitive, so ".CSV" or ".TXT" is rejected.
-			if ((fi.Extension == ".txt") || (fi.Extension == ".csv"))
+			if ((fi.Extension.ToLower() == ".txt") || (fi.Extension.ToLower() == ".csv"))
 			{
 				_sr = fi.OpenText();
 
-				GetKolonner(_sr);
-				_lErrorRows = validate(_sr);
+				try
+				{
+					GetKolonner(_sr);
+					_lErrorRows = validate(_sr);
+				}
+				catch
+				{
+					_sr.Close();
+					throw;
+				}
 				resetFileStream(fi);
 			}
 			else
@@ -90,9 +97,9 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 
 		private string[] ParseLine(string oneLine)
 		{
-			// The separator is inserted into the pattern unescaped, so a separator that is a regex
-			// metacharacter such as "|" or "." changes the meaning of the split.
-			string pattern = _separator + "(?=(?:[^\\*]))";
+			// Splits only on separators followed by an even number of quotes, so a separator inside
+			// a quoted field stays in the field.
+			string pattern = Regex.Escape(_separator) + "(?=(?:[^\"]*\"[^\"]*\")*(?![^\"]*\"))";
 			Regex regEx = new Regex(pattern);
 			Regex newLineReg = new Regex(pattern);
 			return regEx.Split(oneLine);
@@ -132,9 +139,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 			string[] unqoutedRad = new string[rad.Length];
 			for (int i = 0; i < rad.Length; ++i)
 			{
-				// A field that is only one quote character starts and ends with a quote, and
-				// Substring(1, -1) then throws.
-				if (rad[i].StartsWith("\"") && rad[i].EndsWith("\""))
+				if (rad[i].Length > 1 && rad[i].StartsWith("\"") && rad[i].EndsWith("\""))
 				{
 					unqoutedRad[i] = rad[i].Substring(1, rad[i].Length - 2);
 				}
@@ -203,7 +208,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 				string k = kolonneNavn[i];
 				// A quote at only one end of a header name is taken to mean the first line is data
 				// rather than headers.
-				if (k.StartsWith("\"") && k.EndsWith("\""))
+				if (k.Length > 1 && k.StartsWith("\"") && k.EndsWith("\""))
 				{
 					k = k.Substring(1, k.Length - 2);
 				}
@@ -462,6 +467,10 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 					if ((verdi >= PERSONNUMMER_MIN) && (verdi <= PERSONNUMMER_MAX))
 					{
 						m_kolonner[i].MuligType = KolonneType.Fødselsnummer;
+					}
+					else if ((verdi >= HPRNUMMER_MIN) && (verdi <= HPRNUMMER_MAX))
+					{
+						m_kolonner[i].MuligType = KolonneType.Helsepersonellnummer;
 					}
 					else
 					{

@@ -33,8 +33,6 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
         public static FeltValg GetByFileName(string fullpath)
         {
             FileInfo file = new FileInfo(fullpath);
-            // The reader is opened before the try and is not closed here, so the file stays open
-            // until the reader is collected.
             TextReader stream = file.OpenText();
             XmlSerializer serializer = new XmlSerializer(typeof(FeltValg));
             FeltValg nyttFeltValg = null;
@@ -50,6 +48,10 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
                     string.Format(
                         "{0} er ikke en gyldig innstilling fil. Filen må fjernes fra innstillingskatalogen",
                         fullpath));
+            }
+            finally
+            {
+                stream.Close();
             }
             return nyttFeltValg;
         }

@@ -29,10 +29,11 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 			_navn = "";
 			_key = "";
 			_errorMessage = "";
+			XmlTextReader textReader = null;
 			try
 			{
 				FileInfo fi = new FileInfo(FileName);
-				XmlTextReader textReader = new XmlTextReader(FileName);
+				textReader = new XmlTextReader(FileName);
 				textReader.XmlResolver = null;
 				bool correctNodeAndAttribute = false;
 				bool foundKey = false;
@@ -43,6 +44,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 					switch (textReader.NodeType)
 					{
 						case XmlNodeType.Element:
+							correctNodeAndAttribute = false;
 							if (isTpf)
 							{
 								if (textReader.Name == "TpfNokkel")
@@ -98,6 +100,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 			}
 			catch (Exception e)
 			{
+				if (textReader != null) textReader.Close();
 				_errorMessage = e.Message;
 				return false;
 			}

@@ -42,8 +42,8 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
         }
 
         /// <summary>
-        /// m_maxSelected stays 0 unless kolonneType is Fødselsnummer, so for any other type the add
-        /// button always shows the limit message instead of adding.
+        /// Fødselsnummer takes up to MaxPersonNummer columns; any other type one column, since a
+        /// unit carries one HPRnr.
         /// </summary>
         public FeltPlukker(LORRINOR.BriviVio.PreProsessering.Lib.KolonneType kolonneType): this()
         {
@@ -54,6 +54,8 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
                 StegBeskrivelse = "Dersom ditt uttrekk inneholder ett fødselsnummer, kan du angi disse her.";
                 lbl_selectedHeading.Text = "Valgt(e) felt for fødselsnummer:"; 
             }
+            else
+                m_maxSelected = 1;
             // Stored after the Fødselsnummer branch, but that branch reads only the parameter, so
             // the order does not matter.
             m_kolonneType = kolonneType;
