@@ -8,7 +8,7 @@ using Xunit;
 namespace LORRINOR.Tests
 {
     /// <summary>
-    /// Every message type of 001_LORRINOR (each class with an XmlRoot) is filled through all its
+    /// Every message type of LORRINOR (each class with an XmlRoot) is filled through all its
     /// fields, written with XmlSerializer, read back and written again: both texts must agree.
     /// </summary>
     public class MessageContractTests
