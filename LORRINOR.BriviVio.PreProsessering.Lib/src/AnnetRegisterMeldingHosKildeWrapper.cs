@@ -34,10 +34,10 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 		private void Init(CsvFil fil, Avsender avsender, int nRowsToRead)
 		{
 			if ( fil == null )
-				throw new CsvFilIsNullException("Kan ikke opprette AnnetRegisterMeldingHosKilde når CsvFil objektet er udefinert.");
+				throw new CsvFilIsNullException(FeilMelding.ArmhkwCsvFilErUdefinert);
 			
 			if ( avsender == null )
-				throw new AvsenderIsNullException("Kan ikke opprette AnnetRegisterMeldingHosKilde når Avsender objektet er udefinert.");
+				throw new AvsenderIsNullException(FeilMelding.ArmhkwAvsenderErUdefinert);
 
 			m_armhk = new AnnetRegisterMeldingHosKilde.AnnetRegisterMeldingHosKilde();
 			m_armhk.Avsender = avsender.Navn;
@@ -149,7 +149,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 			// Rejects more person numbers than the configured maximum before writing into the
 			// array.
 			if ( antallFNr >= Config.MaxPersonNummer)
-				throw new ForMangeFodselsNummerException(string.Format("Antall fødselsnummer overskred: {0}",Config.MaxPersonNummer));
+				throw new ForMangeFodselsNummerException(string.Format(FeilMelding.ArmhkwForMangeFNr,Config.MaxPersonNummer));
 			
 			fNr[antallFNr] = new AnnetRegisterMeldingHosKilde.FNrType();
 			// Ident is numbered from 1 in column order, so the first person-number column gets

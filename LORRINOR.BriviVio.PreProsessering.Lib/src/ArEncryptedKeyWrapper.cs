@@ -17,7 +17,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 			m_encryptedKey.KeyCipherData.KeyCipherValue = kh.EncryptedSymmetricKey;
 
 			// Vi ønsker å si til TPFen at det er EncryptedBody som skal avkrypteres med nøkkelen.
-			m_encryptedKey.KeyInfo.KeyName.Id = "EncryptedBody";
+			m_encryptedKey.KeyInfo.KeyName.Id = KeyStreng.KeyID;
 			// Og den ble kryptert med nokkelen {Navn = eRsvKrypto, Key = ...}
 			m_encryptedKey.KeyInfo.KeyName.Value = nm.Name;
 		}

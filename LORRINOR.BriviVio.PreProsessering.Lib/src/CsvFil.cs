@@ -56,7 +56,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 			FileInfo fi = new FileInfo(fullFilBane);
 			if (!fi.Exists)
 			{
-				throw new UgyldigFilbaneIOException(string.Format("Ugyldig filbane: '{0}'.", fullFilBane));
+				throw new UgyldigFilbaneIOException(string.Format(FeilMelding.CsvFilUgyldigFilbane, fullFilBane));
 			}
 
 			m_created = fi.CreationTime;
@@ -166,7 +166,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 				{
 					if ((i != j) && (m_kolonner[i].Navn.ToUpper() == m_kolonner[j].Navn.ToUpper()))
 					{
-						throw new LikeKolonneNavnIOException(string.Format("To kolonner i filen er navngitt '{0}'", m_kolonner[i].Navn));
+						throw new LikeKolonneNavnIOException(string.Format(FeilMelding.CsvFilLikeKolonneNavn, m_kolonner[i].Navn));
 					}
 				}
 			}
@@ -199,7 +199,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 			string rad = sr.ReadLine();
 			if (rad == null)
 			{
-				throw new FilSomErTomIOException("Filen er tom.");
+				throw new FilSomErTomIOException(FeilMelding.CsvFilFilenErTom);
 			}
 			string[] kolonneNavn = ParseLine(rad);
 			m_kolonner = new CsvKolonne[kolonneNavn.Length];
@@ -214,7 +214,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 				}
 				else if (k.StartsWith("\"") || k.EndsWith("\""))
 				{
-					throw new OverskrifterManglerIOException(string.Format("Filen mangler overskriftsrad. {0} er ikke en gyldig kolonneoverskrift", kolonneNavn[i]));
+					throw new OverskrifterManglerIOException(string.Format(FeilMelding.CsvFilOverskriftMangler, kolonneNavn[i]));
 				}
 				m_kolonner[i] = new CsvKolonne(k, i);
 			}
@@ -283,7 +283,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 					string[] felter = ParseLine(rad); 
 					if (felter.Length != this.m_kolonner.Length)
 					{
-						throw new RadMedFeilAntallFelterIFilIOException(string.Format("Rad {0} inneholder feil antall felter i forhold til angitte kolonner.", linenumber));
+						throw new RadMedFeilAntallFelterIFilIOException(string.Format(FeilMelding.CsvFilRadMedFeilAntallFelter, linenumber));
 					}
 
 					// now we have a valid row
@@ -306,7 +306,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 			// Throws when the file has no data rows or every row has the wrong number of fields.
 			if ((linenumber - lerr) == 0)
 			{
-				throw new FilSomErTomIOException("Filen er tom.");
+				throw new FilSomErTomIOException(FeilMelding.CsvFilFilenErTom);
 			}
 
 			// This counts every data row, including the bad ones.
@@ -334,7 +334,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 					// before the comparison.
 					if (row.Length != (m_kolonner.Length - PersonNummerKolonner.Count))
 					{
-						throw new RadMedFeilAntallFelterIFilIOException(string.Format("Rad {0} inneholder feil antall felter i forhold til angitte kolonner.", _radNummer));
+						throw new RadMedFeilAntallFelterIFilIOException(string.Format(FeilMelding.CsvFilRadMedFeilAntallFelter, _radNummer));
 					}
 					row = addGyldighetskolonnerForPersonnummerForRow(RadUtenQuotes(row));
 				}
@@ -379,7 +379,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 				string[] felter = ParseLine(rad);
 				if (felter.Length != this.m_kolonner.Length)
 				{
-					throw new RadMedFeilAntallFelterIFilIOException(string.Format("Rad {0} inneholder feil antall felter i forhold til angitte kolonner.", linenumber));
+					throw new RadMedFeilAntallFelterIFilIOException(string.Format(FeilMelding.CsvFilRadMedFeilAntallFelter, linenumber));
 				}
 				m_rader.Add(RadUtenQuotes(felter));
 			}

@@ -31,7 +31,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 			String xmlDataValue = sb.ToString();
 
 			// Pek til nøkkelen som ble kryptert.
-			m_kryptertBody.EncryptedData.KeyInfo.RetrievalMethod.URI = "#EncryptedBody";
+			m_kryptertBody.EncryptedData.KeyInfo.RetrievalMethod.URI = KeyStreng.KeyURI;
 			// Krypter KryptertBody elementet.
 			m_kryptertBody.EncryptedData.CipherData.CipherValue = krypto.GetEncryptedData(xmlDataValue);
 		}

@@ -102,7 +102,7 @@ namespace LORRINOR.BriviVio.PreProsessering
 					// The field picker cannot be left until at least one ID-number column is
 					// selected.
 					if (m_velgFil.CsvFil.PersonNummerKolonner.Count == 0)
-						MessageBox.Show("Du har ikke plukket ut personnummer til pseudonymisering. Vennligst korriger.","Advarsel",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
+						MessageBox.Show(FeilMelding.IkkeValgtPseudonymiseringsfelt,"Advarsel",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
 					else if (m_aktivtSteg != m_oppsummering) 
 						m_aktivtSteg = (Felles)List[++pos];
 				} 

@@ -181,7 +181,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
         }
         public override void VisHjelp(Control parent)
         {
-            Help.ShowHelp(parent, Config.HjelpeFilFullPath, "BehandlerData.htm");
+            Help.ShowHelp(parent, Config.HjelpeFilFullPath, HjelpeFiler.BehandlerData);
         }
         public NokkelKilde NokkelKilde
         {

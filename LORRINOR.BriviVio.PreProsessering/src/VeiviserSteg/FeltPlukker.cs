@@ -38,7 +38,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
         }
         public override void VisHjelp(Control parent)
         {
-            Help.ShowHelp(parent, Config.HjelpeFilFullPath, "FeltPlukker.htm");
+            Help.ShowHelp(parent, Config.HjelpeFilFullPath, HjelpeFiler.FeltPlukker);
         }
 
         /// <summary>
@@ -248,7 +248,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
                         }
                         else
                         {
-                            MessageBox.Show("Denne kolonnen inneholder ikke fødselsnummer", "Informasjon",
+                            MessageBox.Show(FeilMelding.KolonnenInneholderIkkePersonNr, "Informasjon",
                                 MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                     }
@@ -261,14 +261,14 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
                         }
                         else
                         {
-                            MessageBox.Show("Denne kolonnen inneholder ikke HPR nummer", "Informasjon",
+                            MessageBox.Show(FeilMelding.KolonnenInneholderIkkeHprNr, "Informasjon",
                                 MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                     }
                 }
                 else
                 {
-                    MessageBox.Show(string.Format("Du kan ikke velge fler enn {0} {1}", 
+                    MessageBox.Show(string.Format(FeilMelding.KanIkkeVelgeFler, 
                         m_maxSelected, m_kolonneType) , "Informasjon",
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }

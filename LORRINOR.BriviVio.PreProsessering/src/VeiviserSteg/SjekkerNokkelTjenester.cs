@@ -103,7 +103,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
         }
         public override void VisHjelp(Control parent)
         {
-            Help.ShowHelp(parent, Config.HjelpeFilFullPath, "SjekkerNokkelTjenester.htm");
+            Help.ShowHelp(parent, Config.HjelpeFilFullPath, HjelpeFiler.SjekkerNokkelTjenester);
         }
         /// <summary>
         /// The check runs from the first paint while the state is Pågår; ChangeTilstand to Fullført
