@@ -159,7 +159,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 			// Pads to 11 digits with leading zeros, for example 1234567890 becomes 01234567890. A
 			// value that is not an integer throws, which fails the whole row.
 			fNr[antallFNr].value = Int64.Parse(verdi).ToString("00000000000");
-			return antallFNr = antallFNr + 1;
+			return antallFNr + 1;
 		}
 		
 		private AnnetRegisterMeldingHosKilde.AnnetRegisterMeldingHosKildeEnhet lagEnhet(CsvKolonne[] kolonner,string[] rad,int antallHPRNummer,int antallPersonNummer)

@@ -47,8 +47,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 		{
 			get 
 			{ 
-				string hjelpefil = Application.StartupPath + @"\" + getItem("Hjelp");
-				return hjelpefil;
+				return Application.StartupPath + @"\" + getItem("Hjelp");
 			}
 		}
 
@@ -73,9 +72,8 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 		{
 			get 
 			{
-				string dir = getItem("InnstillingerKatalog");
 				// The value is appended with no separator, so it must begin with a backslash.
-				return Application.StartupPath + dir; 
+				return Application.StartupPath + getItem("InnstillingerKatalog"); 
 			}
 		}
 
@@ -101,7 +99,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 			get
 			{
 				// A missing setting throws NullReferenceException here.
-				return (getItem("SkrivAnnetRegisterMeldingHosKildeTilFil").ToLower() == "true") ? true : false;
+				return getItem("SkrivAnnetRegisterMeldingHosKildeTilFil").ToLower() == "true";
 			}
 		}
 

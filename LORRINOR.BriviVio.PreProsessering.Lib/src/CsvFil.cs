@@ -101,7 +101,6 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 			// a quoted field stays in the field.
 			string pattern = Regex.Escape(_separator) + "(?=(?:[^\"]*\"[^\"]*\")*(?![^\"]*\"))";
 			Regex regEx = new Regex(pattern);
-			Regex newLineReg = new Regex(pattern);
 			return regEx.Split(oneLine);
 		}
 

@@ -66,8 +66,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
             
             // Every settings file is read and deserialized on each lookup; the first match wins,
             // and null means no file has that name.
-            ArrayList allfv = GetAllFeltValg();
-            foreach (FeltValg fv in allfv)
+            foreach (FeltValg fv in GetAllFeltValg())
             {
                 if (fv.Navn == name)
                 {
@@ -111,10 +110,9 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
                 ArrayList a = new ArrayList();
                 try
                 {
-                    string katPath = Config.InnstillingerKatalog;
                     // The file name is only used to reach the directory through FileInfo; no file
                     // by that name is read or written.
-                    FileInfo fi = new FileInfo(katPath + "\\nothing.xml");
+                    FileInfo fi = new FileInfo(Config.InnstillingerKatalog + "\\nothing.xml");
                     if (!fi.Directory.Exists)
                     {
                         fi.Directory.Create();

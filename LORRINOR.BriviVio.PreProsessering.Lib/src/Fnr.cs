@@ -126,7 +126,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
             bool valid = true;
             try
             {
-                DateTime dt = new DateTime(year, month, day);
+                new DateTime(year, month, day);
             }
             catch (ArgumentOutOfRangeException)
             {

@@ -65,13 +65,13 @@ namespace LORRINOR.BriviVio.PreProsessering
 		public Felles Første
 		{
 			get
-			{ return (Felles)m_velkommen; }
+			{ return m_velkommen; }
 		}
 
 		public Felles Siste
 		{
 			get
-			{ return (Felles)m_oppsummering; }
+			{ return m_oppsummering; }
 		}
 
 		public Felles AktivtSteg
@@ -140,7 +140,7 @@ namespace LORRINOR.BriviVio.PreProsessering
 		{
 			// Only state changes of the visible step are passed on, so the buttons follow the step
 			// on screen.
-			if (((Felles)sender).Equals(this.AktivtSteg))
+			if (sender.Equals(this.AktivtSteg))
 				if (this.AktivtStegTilstandChanged != null)
 					AktivtStegTilstandChanged(this, e);
 		}

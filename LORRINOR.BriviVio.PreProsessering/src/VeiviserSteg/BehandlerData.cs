@@ -50,7 +50,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
         {
             if (disposing && components != null)
             {
-                (components as IDisposable).Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -322,8 +322,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
 
             public int Compare(object x, object y)
             {
-                int returnVal = -1;
-                returnVal = String.Compare(((ListViewItem)x).SubItems[m_col].Text,
+                int returnVal = String.Compare(((ListViewItem)x).SubItems[m_col].Text,
                                         ((ListViewItem)y).SubItems[m_col].Text);
                 if (m_order == SortOrder.Descending)
                     returnVal *= -1;

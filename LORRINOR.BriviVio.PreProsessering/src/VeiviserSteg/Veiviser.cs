@@ -177,8 +177,6 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
 
 		private void Veiviser_TilstandChanged(object sender, TilstandChangedEventArgs e)
 		{
-			Felles referanse = (Felles)sender;
-
 			if (e.NyTilstand == StegTilstand.Pågår)
 				btn_neste.Enabled = false;
 			else
