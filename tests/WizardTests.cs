@@ -258,7 +258,7 @@ namespace LORRINOR.Tests
             System.Diagnostics.Process.Start("chmod", "+x " + viser).WaitForExit();
             Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viser);
             Klikk("btn_neste");
-            Klikk("button1");
+            Klikk("btn_hjelp");
             string hjelp = Path.Combine(m_katalog, "hjelp.txt");
             for (int i = 0; i < 100 && !File.Exists(hjelp); i++) System.Threading.Thread.Sleep(50);
             System.Threading.Thread.Sleep(100);

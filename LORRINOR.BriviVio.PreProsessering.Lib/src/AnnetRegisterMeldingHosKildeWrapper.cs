@@ -179,7 +179,7 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 			if ( antallHPRNummer != 0)
 				newEnhet.HPRnr = new AnnetRegisterMeldingHosKilde.HPRnrType();
 
-			StringBuilder XMLDataBlokk2 = new StringBuilder("<Data>");
+			StringBuilder XMLDataBlokk = new StringBuilder("<Data>");
 			for ( int i = 0 ; i < kolonner.Length ; i++ )
 			{
 				switch ( kolonner[i].Type )
@@ -192,12 +192,12 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
 						newEnhet.HPRnr.value = rad[i];
 						break;
 					case KolonneType.Normal:
-						LeggTilXmlElement(XMLDataBlokk2,kolonner[i],rad[i]);
+						LeggTilXmlElement(XMLDataBlokk,kolonner[i],rad[i]);
 						break;
 				}
 			}
-			XMLDataBlokk2.Append("</Data>");
-			string XMLSomTekst = XMLDataBlokk2.ToString();
+			XMLDataBlokk.Append("</Data>");
+			string XMLSomTekst = XMLDataBlokk.ToString();
 
 			// The data block is UTF-16 text, base64-encoded, so a reader must decode it with the
 			// same encoding.

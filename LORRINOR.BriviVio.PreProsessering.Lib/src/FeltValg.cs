@@ -164,13 +164,13 @@ namespace LORRINOR.BriviVio.PreProsessering.Lib
             // with no columns is usable for any file.
             for (int i = 0; i < m_pseudonymeKolonner.Length; i++)
             {
-                bool trued = false;
+                bool funnet = false;
                 for (int j = 0; j < filKolonner.Length; j++)
                 {
                     if (filKolonner[j].Equals(m_pseudonymeKolonner[i]))
-                        trued = true;
+                        funnet = true;
                 }
-                if (!trued)
+                if (!funnet)
                     return false;
             }
             return true;

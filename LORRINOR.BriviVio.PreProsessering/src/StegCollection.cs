@@ -17,7 +17,7 @@ namespace LORRINOR.BriviVio.PreProsessering
 		private VelgMetodeForFeltValg m_velgMetodeForFeltValg;
 		private FeltPlukker m_velgFeltForPersonNummer;
 		private LagreInnstillinger m_lagreInnstillinger;
-		private BehandlerData m_behanderData;
+		private BehandlerData m_behandlerData;
 		private Oppsummering m_oppsummering;
 
 		public Felles m_aktivtSteg;
@@ -34,7 +34,7 @@ namespace LORRINOR.BriviVio.PreProsessering
 			m_velgMetodeForFeltValg = new VelgMetodeForFeltValg();
 			m_velgFeltForPersonNummer = new FeltPlukker(KolonneType.Fødselsnummer);
 			m_lagreInnstillinger = new LagreInnstillinger();
-			m_behanderData = new BehandlerData();
+			m_behandlerData = new BehandlerData();
 			m_oppsummering = new Oppsummering();	
 				
 			// These calls set the navigation order. Første and Siste are fixed to the welcome and
@@ -48,7 +48,7 @@ namespace LORRINOR.BriviVio.PreProsessering
 			Add(m_velgMetodeForFeltValg);
 			Add(m_velgFeltForPersonNummer);
 			Add(m_lagreInnstillinger);
-			Add(m_behanderData);
+			Add(m_behandlerData);
 			Add(m_oppsummering);
 
 			m_aktivtSteg = m_velkommen;
@@ -151,12 +151,12 @@ namespace LORRINOR.BriviVio.PreProsessering
 			{
 				case (DataChange.AvsenderEndret):
 				{
-					m_behanderData.Avsender = m_avsender.AvsenderData;
+					m_behandlerData.Avsender = m_avsender.AvsenderData;
 					break;
 				}
 				case (DataChange.NyNøkkelKilde):
 				{
-					m_behanderData.NokkelKilde = m_velgNokkelKilde.Kilde;
+					m_behandlerData.NokkelKilde = m_velgNokkelKilde.Kilde;
 					break;
 				}
 				case (DataChange.NyFil):
@@ -164,7 +164,7 @@ namespace LORRINOR.BriviVio.PreProsessering
 					this.SubsequentInputUgyldig((Felles)sender);
 					m_velgMetodeForFeltValg.CsvFil = this.m_velgFil.CsvFil;
 					m_velgFeltForPersonNummer.CsvFil = this.m_velgFil.CsvFil;
-					m_behanderData.CsvFil = this.m_velgFil.CsvFil;
+					m_behandlerData.CsvFil = this.m_velgFil.CsvFil;
 					m_oppsummering.FilNavn = m_velgFil.CsvFil.FullFilBane;
 					break;
 				}
@@ -188,15 +188,15 @@ namespace LORRINOR.BriviVio.PreProsessering
 				}
 				case (DataChange.NavnPåNyeInstillingerAngitt):
 				{
-					m_behanderData.FeltValgLagreNavn = m_lagreInnstillinger.FeltValgLagreNavn;
-					m_behanderData.SkalLagre = true;
+					m_behandlerData.FeltValgLagreNavn = m_lagreInnstillinger.FeltValgLagreNavn;
+					m_behandlerData.SkalLagre = true;
 					m_oppsummering.NyeInnstillinger = m_lagreInnstillinger.FeltValgLagreNavn;
 					break;
 				}
 				case (DataChange.IngenLagringAvInstillingerAngitt):
 				{
-					m_behanderData.FeltValgLagreNavn = "";
-					m_behanderData.SkalLagre = false;
+					m_behandlerData.FeltValgLagreNavn = "";
+					m_behandlerData.SkalLagre = false;
 					m_oppsummering.NyeInnstillinger = "<ikke lagret>";
 					break;
 				}

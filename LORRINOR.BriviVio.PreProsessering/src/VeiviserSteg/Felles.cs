@@ -11,7 +11,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
 	public class Felles : System.Windows.Forms.UserControl
 	{
 		#region Designer koden
-		private System.Windows.Forms.Panel panel1;
+		private System.Windows.Forms.Panel pnl_heading;
 		private System.Windows.Forms.Label lbl_heading;
 		private System.Windows.Forms.Label lbl_beskrivelse;
 		private System.Windows.Forms.ImageList ikonListe;
@@ -187,26 +187,26 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
 		{
 			this.components = new System.ComponentModel.Container();
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Felles));
-			this.panel1 = new System.Windows.Forms.Panel();
+			this.pnl_heading = new System.Windows.Forms.Panel();
 			this.img_ikon = new System.Windows.Forms.PictureBox();
 			this.lbl_beskrivelse = new System.Windows.Forms.Label();
 			this.lbl_heading = new System.Windows.Forms.Label();
 			this.ikonListe = new System.Windows.Forms.ImageList(this.components);
 			this.m_errorProvider = new System.Windows.Forms.ErrorProvider(this.components);
-			this.panel1.SuspendLayout();
+			this.pnl_heading.SuspendLayout();
 			this.SuspendLayout();
 			// 
-			// panel1
+			// pnl_heading
 			// 
-			this.panel1.BackColor = System.Drawing.Color.White;
-			this.panel1.Controls.Add(this.img_ikon);
-			this.panel1.Controls.Add(this.lbl_beskrivelse);
-			this.panel1.Controls.Add(this.lbl_heading);
-			this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
-			this.panel1.Location = new System.Drawing.Point(0, 0);
-			this.panel1.Name = "panel1";
-			this.panel1.Size = new System.Drawing.Size(520, 60);
-			this.panel1.TabIndex = 0;
+			this.pnl_heading.BackColor = System.Drawing.Color.White;
+			this.pnl_heading.Controls.Add(this.img_ikon);
+			this.pnl_heading.Controls.Add(this.lbl_beskrivelse);
+			this.pnl_heading.Controls.Add(this.lbl_heading);
+			this.pnl_heading.Dock = System.Windows.Forms.DockStyle.Top;
+			this.pnl_heading.Location = new System.Drawing.Point(0, 0);
+			this.pnl_heading.Name = "pnl_heading";
+			this.pnl_heading.Size = new System.Drawing.Size(520, 60);
+			this.pnl_heading.TabIndex = 0;
 			// 
 			// img_ikon
 			// 
@@ -247,10 +247,10 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
 			// Felles
 			// 
 			this.AutoScroll = true;
-			this.Controls.Add(this.panel1);
+			this.Controls.Add(this.pnl_heading);
 			this.Name = "Felles";
 			this.Size = new System.Drawing.Size(520, 280);
-			this.panel1.ResumeLayout(false);
+			this.pnl_heading.ResumeLayout(false);
 			this.ResumeLayout(false);
 
 		}
@@ -350,14 +350,14 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
 				if (value == StegType.VanligSteg)
 				{
 					// Vis panelet for heading og beskrivelse
-					panel1.Visible = true;
+					pnl_heading.Visible = true;
 					// Gjør hele kontrollen grå
 					this.BackColor = Color.FromKnownColor(KnownColor.Control);
 				}
 				else
 				{
 					// Skjul panelet for heading og beskrivelse
-					panel1.Visible = false;
+					pnl_heading.Visible = false;
 					// og gjør kontrollen hvit
 					this.BackColor = Color.White;
 				}

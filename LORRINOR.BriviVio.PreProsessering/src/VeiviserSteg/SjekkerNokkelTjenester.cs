@@ -11,7 +11,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
     /// </summary>
     public class SjekkerNokkelTjenester : Felles
     {
-        private Label label2;
+        private Label lbl_fremdrift;
         private ProgressBar pg_sjekkNokkelTjenester;
         private Label lbl_ferdig;
         private System.ComponentModel.Container components = null;
@@ -44,18 +44,18 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
         #region Windows Form Designer-KODE
         private void InitializeComponent()
         {
-            label2 = new System.Windows.Forms.Label();
+            lbl_fremdrift = new System.Windows.Forms.Label();
             pg_sjekkNokkelTjenester = new System.Windows.Forms.ProgressBar();
             lbl_ferdig = new System.Windows.Forms.Label();
             SuspendLayout();
             // 
-            // label2
+            // lbl_fremdrift
             // 
-            label2.Location = new System.Drawing.Point(10, 120);
-            label2.Name = "label2";
-            label2.Size = new System.Drawing.Size(100, 16);
-            label2.TabIndex = 6;
-            label2.Text = "Fremdrift:";
+            lbl_fremdrift.Location = new System.Drawing.Point(10, 120);
+            lbl_fremdrift.Name = "lbl_fremdrift";
+            lbl_fremdrift.Size = new System.Drawing.Size(100, 16);
+            lbl_fremdrift.TabIndex = 6;
+            lbl_fremdrift.Text = "Fremdrift:";
             // 
             // pg_sjekkNokkelTjenester
             // 
@@ -77,7 +77,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
             // SjekkerNokkelTjenester
             // 
             Controls.Add(lbl_ferdig);
-            Controls.Add(label2);
+            Controls.Add(lbl_fremdrift);
             Controls.Add(pg_sjekkNokkelTjenester);
             Ikon = LORRINOR.BriviVio.PreProsessering.VeiviserSteg.IkonType.Tvilsom;
             Name = "SjekkerNokkelTjenester";
@@ -86,7 +86,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
             Paint += new System.Windows.Forms.PaintEventHandler(SjekkerNokkelTjenester_Paint);
             ParentChanged += new System.EventHandler(SjekkerNokkelTjenester_ParentChanged);
             this.Controls.SetChildIndex(this.pg_sjekkNokkelTjenester, 0);
-            this.Controls.SetChildIndex(this.label2, 0);
+            this.Controls.SetChildIndex(this.lbl_fremdrift, 0);
             this.Controls.SetChildIndex(this.lbl_ferdig, 0);
             ResumeLayout(false);
 

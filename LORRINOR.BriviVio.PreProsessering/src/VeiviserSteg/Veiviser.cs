@@ -15,7 +15,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
 		private System.Windows.Forms.Button btn_forrige;
 		private System.Windows.Forms.Button btn_avbryt;
 		private System.Windows.Forms.Button btn_neste;
-		private System.Windows.Forms.Button button1;
+		private System.Windows.Forms.Button btn_hjelp;
 		private StegCollection steg;
 
 		/// <summary>
@@ -70,7 +70,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Veiviser));
 			this.pnl_navigation = new System.Windows.Forms.Panel();
-			this.button1 = new System.Windows.Forms.Button();
+			this.btn_hjelp = new System.Windows.Forms.Button();
 			this.btn_avbryt = new System.Windows.Forms.Button();
 			this.btn_neste = new System.Windows.Forms.Button();
 			this.btn_forrige = new System.Windows.Forms.Button();
@@ -81,7 +81,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
 			// pnl_navigation
 			// 
 			this.pnl_navigation.BackColor = System.Drawing.SystemColors.Control;
-			this.pnl_navigation.Controls.Add(this.button1);
+			this.pnl_navigation.Controls.Add(this.btn_hjelp);
 			this.pnl_navigation.Controls.Add(this.btn_avbryt);
 			this.pnl_navigation.Controls.Add(this.btn_neste);
 			this.pnl_navigation.Controls.Add(this.btn_forrige);
@@ -91,14 +91,14 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
 			this.pnl_navigation.Size = new System.Drawing.Size(518, 40);
 			this.pnl_navigation.TabIndex = 0;
 			// 
-			// button1
+			// btn_hjelp
 			// 
-			this.button1.Location = new System.Drawing.Point(16, 8);
-			this.button1.Name = "button1";
-			this.button1.Size = new System.Drawing.Size(75, 23);
-			this.button1.TabIndex = 14;
-			this.button1.Text = "Hjelp";
-			this.button1.Click += new System.EventHandler(this.button1_Click);
+			this.btn_hjelp.Location = new System.Drawing.Point(16, 8);
+			this.btn_hjelp.Name = "btn_hjelp";
+			this.btn_hjelp.Size = new System.Drawing.Size(75, 23);
+			this.btn_hjelp.TabIndex = 14;
+			this.btn_hjelp.Text = "Hjelp";
+			this.btn_hjelp.Click += new System.EventHandler(this.btn_hjelp_Click);
 			// 
 			// btn_avbryt
 			// 
@@ -218,7 +218,7 @@ namespace LORRINOR.BriviVio.PreProsessering.VeiviserSteg
 				this.Close();
 		}
 
-		private void button1_Click(object sender, System.EventArgs e)
+		private void btn_hjelp_Click(object sender, System.EventArgs e)
 		{
 			steg.AktivtSteg.VisHjelp(this);
 		}
